@@ -66,5 +66,7 @@ namespace GALREVAN.WidgetMng.Entities
         public virtual List<LabelsObj> LabelsObjs { get; set; }
 
         public virtual List<MetadataValue> MetadataContentObjs { get; set; }
+
+        public virtual List<MetaField> MetadataContentObj { get; set; }
     }
 }
