@@ -58,7 +58,7 @@ namespace GALREVAN.WidgetMng.Entities.Example
             {
                 PageId = page.Id,
                 ModuleId = module.Id,
-                ModuleCode = module.Code
+                ModuleCode = module.Code,
                 Pane = layout.Panes[1],
                 PositionX = 8,
                 Width = 4,
